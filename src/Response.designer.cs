@@ -1,0 +1,262 @@
+using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute("response", Namespace="", IsNullable=false)]
+    public class Response {
+        
+        private SSIGenericObject dataField;
+        
+        private sbyte statusField;
+
+        private bool statusFieldSpecified;
+
+        public SSIGenericObject data {
+            get {
+                return this.dataField;
+            }
+            set {
+                this.dataField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public sbyte status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool statusSpecified {
+            get {
+                return this.statusFieldSpecified;
+            }
+            set {
+                this.statusFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class SSIGenericObject {
+        
+        private SSIObject itemField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("ACCSAgent", typeof(ACCSAgent))]
+        [System.Xml.Serialization.XmlElementAttribute("ACCSAgentList", typeof(ACCSAgentList))]
+        [System.Xml.Serialization.XmlElementAttribute("ACCSAlarm", typeof(ACCSAlarm))]
+        [System.Xml.Serialization.XmlElementAttribute("ACCSAlarmList", typeof(ACCSAlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("ACCSInfo", typeof(ACCSInfo))]
+        [System.Xml.Serialization.XmlElementAttribute("ACCSInfoList", typeof(ACCSInfoList))]
+        [System.Xml.Serialization.XmlElementAttribute("Alarm", typeof(Alarm))]
+        [System.Xml.Serialization.XmlElementAttribute("AlarmList", typeof(AlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("AlarmTestAlarm", typeof(AlarmTestAlarm))]
+        [System.Xml.Serialization.XmlElementAttribute("AlarmTestAlarmList", typeof(AlarmTestAlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("AppsProcessor", typeof(AppsProcessor))]
+        [System.Xml.Serialization.XmlElementAttribute("AppsProcessorList", typeof(AppsProcessorList))]
+        [System.Xml.Serialization.XmlElementAttribute("AuthenticationAlarm", typeof(AuthenticationAlarm))]
+        [System.Xml.Serialization.XmlElementAttribute("AuthenticationAlarmList", typeof(AuthenticationAlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("BlacklistedItem", typeof(BlacklistedItem))]
+        [System.Xml.Serialization.XmlElementAttribute("BlacklistedItemList", typeof(BlacklistedItemList))]
+        [System.Xml.Serialization.XmlElementAttribute("CCRUnsupportedAlarm", typeof(CCRUnsupportedAlarm))]
+        [System.Xml.Serialization.XmlElementAttribute("CCRUnsupportedAlarmList", typeof(CCRUnsupportedAlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("CallAlarm", typeof(CallAlarm))]
+        [System.Xml.Serialization.XmlElementAttribute("CallAlarmList", typeof(CallAlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("CallQoSAlarm", typeof(CallQoSAlarm))]
+        [System.Xml.Serialization.XmlElementAttribute("CallQoSAlarmList", typeof(CallQoSAlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("CallsByCategory", typeof(CallsByCategory))]
+        [System.Xml.Serialization.XmlElementAttribute("CallsByCategoryList", typeof(CallsByCategoryList))]
+        [System.Xml.Serialization.XmlElementAttribute("ChannelInfoEntry", typeof(ChannelInfoEntry))]
+        [System.Xml.Serialization.XmlElementAttribute("ChannelInfoEntryList", typeof(ChannelInfoEntryList))]
+        [System.Xml.Serialization.XmlElementAttribute("ClockSourceAlarm", typeof(ClockSourceAlarm))]
+        [System.Xml.Serialization.XmlElementAttribute("ClockSourceAlarmList", typeof(ClockSourceAlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("CodecAlarm", typeof(CodecAlarm))]
+        [System.Xml.Serialization.XmlElementAttribute("CodecAlarmList", typeof(CodecAlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("ConflictingSource", typeof(ConflictingSource))]
+        [System.Xml.Serialization.XmlElementAttribute("ConflictingSourceList", typeof(ConflictingSourceList))]
+        [System.Xml.Serialization.XmlElementAttribute("CongestionAlarm", typeof(CongestionAlarm))]
+        [System.Xml.Serialization.XmlElementAttribute("CongestionAlarmList", typeof(CongestionAlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("DeviceChange", typeof(DeviceChange))]
+        [System.Xml.Serialization.XmlElementAttribute("DeviceChangeList", typeof(DeviceChangeList))]
+        [System.Xml.Serialization.XmlElementAttribute("DialEmergencyAlarm", typeof(DialEmergencyAlarm))]
+        [System.Xml.Serialization.XmlElementAttribute("DialEmergencyAlarmList", typeof(DialEmergencyAlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("DigitalTrunk", typeof(DigitalTrunk))]
+        [System.Xml.Serialization.XmlElementAttribute("DigitalTrunkList", typeof(DigitalTrunkList))]
+        [System.Xml.Serialization.XmlElementAttribute("DirectoryEntry", typeof(DirectoryEntry))]
+        [System.Xml.Serialization.XmlElementAttribute("DirectoryEntryList", typeof(DirectoryEntryList))]
+        [System.Xml.Serialization.XmlElementAttribute("DirectoryInfo", typeof(DirectoryInfo))]
+        [System.Xml.Serialization.XmlElementAttribute("DirectoryInfoList", typeof(DirectoryInfoList))]
+        [System.Xml.Serialization.XmlElementAttribute("DirectorySource", typeof(DirectorySource))]
+        [System.Xml.Serialization.XmlElementAttribute("DirectorySourceList", typeof(DirectorySourceList))]
+        [System.Xml.Serialization.XmlElementAttribute("DiscoveredSCNPeer", typeof(DiscoveredSCNPeer))]
+        [System.Xml.Serialization.XmlElementAttribute("DiscoveredSCNPeerList", typeof(DiscoveredSCNPeerList))]
+        [System.Xml.Serialization.XmlElementAttribute("DownAlarm", typeof(DownAlarm))]
+        [System.Xml.Serialization.XmlElementAttribute("DownAlarmList", typeof(DownAlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("DuplicateEntries", typeof(DuplicateEntries))]
+        [System.Xml.Serialization.XmlElementAttribute("DuplicateEntriesList", typeof(DuplicateEntriesList))]
+        [System.Xml.Serialization.XmlElementAttribute("DuplicateEntry", typeof(DuplicateEntry))]
+        [System.Xml.Serialization.XmlElementAttribute("DuplicateEntryList", typeof(DuplicateEntryList))]
+        [System.Xml.Serialization.XmlElementAttribute("EmbeddedService", typeof(EmbeddedService))]
+        [System.Xml.Serialization.XmlElementAttribute("EmbeddedServiceList", typeof(EmbeddedServiceList))]
+        [System.Xml.Serialization.XmlElementAttribute("ErrorAlarm", typeof(ErrorAlarm))]
+        [System.Xml.Serialization.XmlElementAttribute("ErrorAlarmList", typeof(ErrorAlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("ErrorRow", typeof(ErrorRow))]
+        [System.Xml.Serialization.XmlElementAttribute("ErrorRowList", typeof(ErrorRowList))]
+        [System.Xml.Serialization.XmlElementAttribute("ExpansionModule", typeof(ExpansionModule))]
+        [System.Xml.Serialization.XmlElementAttribute("ExpansionModuleList", typeof(ExpansionModuleList))]
+        [System.Xml.Serialization.XmlElementAttribute("ExpirationAlarm", typeof(ExpirationAlarm))]
+        [System.Xml.Serialization.XmlElementAttribute("ExpirationAlarmList", typeof(ExpirationAlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("Extension", typeof(Extension))]
+        [System.Xml.Serialization.XmlElementAttribute("ExtensionEntry", typeof(ExtensionEntry))]
+        [System.Xml.Serialization.XmlElementAttribute("ExtensionEntryList", typeof(ExtensionEntryList))]
+        [System.Xml.Serialization.XmlElementAttribute("ExtensionGroup", typeof(ExtensionGroup))]
+        [System.Xml.Serialization.XmlElementAttribute("ExtensionGroupList", typeof(ExtensionGroupList))]
+        [System.Xml.Serialization.XmlElementAttribute("ExtensionList", typeof(ExtensionList))]
+        [System.Xml.Serialization.XmlElementAttribute("GeneralAlarm", typeof(GeneralAlarm))]
+        [System.Xml.Serialization.XmlElementAttribute("GeneralAlarmList", typeof(GeneralAlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("GenericAlarmInfo", typeof(GenericAlarmInfo))]
+        [System.Xml.Serialization.XmlElementAttribute("GenericAlarmInfoList", typeof(GenericAlarmInfoList))]
+        [System.Xml.Serialization.XmlElementAttribute("Handset", typeof(Handset))]
+        [System.Xml.Serialization.XmlElementAttribute("HandsetList", typeof(HandsetList))]
+        [System.Xml.Serialization.XmlElementAttribute("HardDriveAlarm", typeof(HardDriveAlarm))]
+        [System.Xml.Serialization.XmlElementAttribute("HardDriveAlarmList", typeof(HardDriveAlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("HardwareAlarm", typeof(HardwareAlarm))]
+        [System.Xml.Serialization.XmlElementAttribute("HardwareAlarmList", typeof(HardwareAlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("HoldMusicSource", typeof(HoldMusicSource))]
+        [System.Xml.Serialization.XmlElementAttribute("HoldMusicSourceList", typeof(HoldMusicSourceList))]
+        [System.Xml.Serialization.XmlElementAttribute("IPDECT", typeof(IPDECT))]
+        [System.Xml.Serialization.XmlElementAttribute("IPDECTAlarm", typeof(IPDECTAlarm))]
+        [System.Xml.Serialization.XmlElementAttribute("IPDECTAlarmList", typeof(IPDECTAlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("IPDECTList", typeof(IPDECTList))]
+        [System.Xml.Serialization.XmlElementAttribute("InstalledLicenseType", typeof(InstalledLicenseType))]
+        [System.Xml.Serialization.XmlElementAttribute("InstalledLicenseTypeList", typeof(InstalledLicenseTypeList))]
+        [System.Xml.Serialization.XmlElementAttribute("Instance", typeof(Instance))]
+        [System.Xml.Serialization.XmlElementAttribute("InstanceList", typeof(InstanceList))]
+        [System.Xml.Serialization.XmlElementAttribute("InsufficientRAMAlarm", typeof(InsufficientRAMAlarm))]
+        [System.Xml.Serialization.XmlElementAttribute("InsufficientRAMAlarmList", typeof(InsufficientRAMAlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("InternalModule", typeof(InternalModule))]
+        [System.Xml.Serialization.XmlElementAttribute("InternalModuleList", typeof(InternalModuleList))]
+        [System.Xml.Serialization.XmlElementAttribute("LicenseError", typeof(LicenseError))]
+        [System.Xml.Serialization.XmlElementAttribute("LicenseErrorAlarm", typeof(LicenseErrorAlarm))]
+        [System.Xml.Serialization.XmlElementAttribute("LicenseErrorAlarmList", typeof(LicenseErrorAlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("LicenseErrorList", typeof(LicenseErrorList))]
+        [System.Xml.Serialization.XmlElementAttribute("LicenseInfo", typeof(LicenseInfo))]
+        [System.Xml.Serialization.XmlElementAttribute("LicenseInfoList", typeof(LicenseInfoList))]
+        [System.Xml.Serialization.XmlElementAttribute("LoadableModule", typeof(LoadableModule))]
+        [System.Xml.Serialization.XmlElementAttribute("LoadableModuleList", typeof(LoadableModuleList))]
+        [System.Xml.Serialization.XmlElementAttribute("Location", typeof(Location))]
+        [System.Xml.Serialization.XmlElementAttribute("LocationAlarm", typeof(LocationAlarm))]
+        [System.Xml.Serialization.XmlElementAttribute("LocationAlarmList", typeof(LocationAlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("LocationList", typeof(LocationList))]
+        [System.Xml.Serialization.XmlElementAttribute("LocationTable", typeof(LocationTable))]
+        [System.Xml.Serialization.XmlElementAttribute("LocationTableList", typeof(LocationTableList))]
+        [System.Xml.Serialization.XmlElementAttribute("LogStampedAlarm", typeof(LogStampedAlarm))]
+        [System.Xml.Serialization.XmlElementAttribute("LogStampedAlarmList", typeof(LogStampedAlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("LoopbackAlarm", typeof(LoopbackAlarm))]
+        [System.Xml.Serialization.XmlElementAttribute("LoopbackAlarmList", typeof(LoopbackAlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("LoopbackPresent", typeof(LoopbackPresent))]
+        [System.Xml.Serialization.XmlElementAttribute("LoopbackPresentList", typeof(LoopbackPresentList))]
+        [System.Xml.Serialization.XmlElementAttribute("LostAlarm", typeof(LostAlarm))]
+        [System.Xml.Serialization.XmlElementAttribute("LostAlarmList", typeof(LostAlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("MOHSourceAlarm", typeof(MOHSourceAlarm))]
+        [System.Xml.Serialization.XmlElementAttribute("MOHSourceAlarmList", typeof(MOHSourceAlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("NoLicenseAlarm", typeof(NoLicenseAlarm))]
+        [System.Xml.Serialization.XmlElementAttribute("NoLicenseAlarmList", typeof(NoLicenseAlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("NonSelectAlarm", typeof(NonSelectAlarm))]
+        [System.Xml.Serialization.XmlElementAttribute("NonSelectAlarmList", typeof(NonSelectAlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("OEMCardSlot", typeof(OEMCardSlot))]
+        [System.Xml.Serialization.XmlElementAttribute("OEMCardSlotAlarm", typeof(OEMCardSlotAlarm))]
+        [System.Xml.Serialization.XmlElementAttribute("OEMCardSlotAlarmList", typeof(OEMCardSlotAlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("OEMCardSlotList", typeof(OEMCardSlotList))]
+        [System.Xml.Serialization.XmlElementAttribute("OGFullAlarm", typeof(OGFullAlarm))]
+        [System.Xml.Serialization.XmlElementAttribute("OGFullAlarmList", typeof(OGFullAlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("PLDSFileAlarm", typeof(PLDSFileAlarm))]
+        [System.Xml.Serialization.XmlElementAttribute("PLDSFileAlarmList", typeof(PLDSFileAlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("PlatformResourceStatusAlarm", typeof(PlatformResourceStatusAlarm))]
+        [System.Xml.Serialization.XmlElementAttribute("PlatformResourceStatusAlarmList", typeof(PlatformResourceStatusAlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("PortGroup", typeof(PortGroup))]
+        [System.Xml.Serialization.XmlElementAttribute("PortGroupList", typeof(PortGroupList))]
+        [System.Xml.Serialization.XmlElementAttribute("PortRangeAlarm", typeof(PortRangeAlarm))]
+        [System.Xml.Serialization.XmlElementAttribute("PortRangeAlarmList", typeof(PortRangeAlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("ProcessorAlarm", typeof(ProcessorAlarm))]
+        [System.Xml.Serialization.XmlElementAttribute("ProcessorAlarmList", typeof(ProcessorAlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("SCEPLinkAlarm", typeof(SCEPLinkAlarm))]
+        [System.Xml.Serialization.XmlElementAttribute("SCEPLinkAlarmList", typeof(SCEPLinkAlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("SIPDECTInfo", typeof(SIPDECTInfo))]
+        [System.Xml.Serialization.XmlElementAttribute("SIPDECTInfoList", typeof(SIPDECTInfoList))]
+        [System.Xml.Serialization.XmlElementAttribute("SRTPAlarm", typeof(SRTPAlarm))]
+        [System.Xml.Serialization.XmlElementAttribute("SRTPAlarmList", typeof(SRTPAlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("SSLVPNAlarm", typeof(SSLVPNAlarm))]
+        [System.Xml.Serialization.XmlElementAttribute("SSLVPNAlarmList", typeof(SSLVPNAlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("SecurityInfo", typeof(SecurityInfo))]
+        [System.Xml.Serialization.XmlElementAttribute("SecurityInfoList", typeof(SecurityInfoList))]
+        [System.Xml.Serialization.XmlElementAttribute("StorageAlarm", typeof(StorageAlarm))]
+        [System.Xml.Serialization.XmlElementAttribute("StorageAlarmList", typeof(StorageAlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("Switch", typeof(Switch))]
+        [System.Xml.Serialization.XmlElementAttribute("SwitchList", typeof(SwitchList))]
+        [System.Xml.Serialization.XmlElementAttribute("SystemInfo", typeof(SystemInfo))]
+        [System.Xml.Serialization.XmlElementAttribute("SystemInfoList", typeof(SystemInfoList))]
+        [System.Xml.Serialization.XmlElementAttribute("SystemResource", typeof(SystemResource))]
+        [System.Xml.Serialization.XmlElementAttribute("SystemResourceList", typeof(SystemResourceList))]
+        [System.Xml.Serialization.XmlElementAttribute("TCPCongestionAlarm", typeof(TCPCongestionAlarm))]
+        [System.Xml.Serialization.XmlElementAttribute("TCPCongestionAlarmList", typeof(TCPCongestionAlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("TLSAlarm", typeof(TLSAlarm))]
+        [System.Xml.Serialization.XmlElementAttribute("TLSAlarmList", typeof(TLSAlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("TestAlarm", typeof(TestAlarm))]
+        [System.Xml.Serialization.XmlElementAttribute("TestAlarmList", typeof(TestAlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("TimeServerAlarm", typeof(TimeServerAlarm))]
+        [System.Xml.Serialization.XmlElementAttribute("TimeServerAlarmList", typeof(TimeServerAlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("TimeServerInfo", typeof(TimeServerInfo))]
+        [System.Xml.Serialization.XmlElementAttribute("TimeServerInfoList", typeof(TimeServerInfoList))]
+        [System.Xml.Serialization.XmlElementAttribute("TrunkChannel", typeof(TrunkChannel))]
+        [System.Xml.Serialization.XmlElementAttribute("TrunkChannelAlarm", typeof(TrunkChannelAlarm))]
+        [System.Xml.Serialization.XmlElementAttribute("TrunkChannelAlarmList", typeof(TrunkChannelAlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("TrunkChannelList", typeof(TrunkChannelList))]
+        [System.Xml.Serialization.XmlElementAttribute("TrunkCodecInfo", typeof(TrunkCodecInfo))]
+        [System.Xml.Serialization.XmlElementAttribute("TrunkCodecInfoList", typeof(TrunkCodecInfoList))]
+        [System.Xml.Serialization.XmlElementAttribute("TrunkGroup", typeof(TrunkGroup))]
+        [System.Xml.Serialization.XmlElementAttribute("TrunkGroupAlarm", typeof(TrunkGroupAlarm))]
+        [System.Xml.Serialization.XmlElementAttribute("TrunkGroupAlarmList", typeof(TrunkGroupAlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("TrunkGroupList", typeof(TrunkGroupList))]
+        [System.Xml.Serialization.XmlElementAttribute("TrunkStatsTable", typeof(TrunkStatsTable))]
+        [System.Xml.Serialization.XmlElementAttribute("TrunkStatsTableList", typeof(TrunkStatsTableList))]
+        [System.Xml.Serialization.XmlElementAttribute("TrunkUtilizationCache", typeof(TrunkUtilizationCache))]
+        [System.Xml.Serialization.XmlElementAttribute("TrunkUtilizationCacheList", typeof(TrunkUtilizationCacheList))]
+        [System.Xml.Serialization.XmlElementAttribute("UniqueCallList", typeof(UniqueCallList))]
+        [System.Xml.Serialization.XmlElementAttribute("UpdownHistory", typeof(UpdownHistory))]
+        [System.Xml.Serialization.XmlElementAttribute("UpdownHistoryList", typeof(UpdownHistoryList))]
+        [System.Xml.Serialization.XmlElementAttribute("ValidLicenseAlarm", typeof(ValidLicenseAlarm))]
+        [System.Xml.Serialization.XmlElementAttribute("ValidLicenseAlarmList", typeof(ValidLicenseAlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("VoIpGroup", typeof(VoIpGroup))]
+        [System.Xml.Serialization.XmlElementAttribute("VoIpGroupList", typeof(VoIpGroupList))]
+        [System.Xml.Serialization.XmlElementAttribute("VoiceMailBox", typeof(VoiceMailBox))]
+        [System.Xml.Serialization.XmlElementAttribute("VoiceMailBoxList", typeof(VoiceMailBoxList))]
+        [System.Xml.Serialization.XmlElementAttribute("VoiceMailInfo", typeof(VoiceMailInfo))]
+        [System.Xml.Serialization.XmlElementAttribute("VoiceMailInfoList", typeof(VoiceMailInfoList))]
+        [System.Xml.Serialization.XmlElementAttribute("WebLicensing", typeof(WebLicensing))]
+        [System.Xml.Serialization.XmlElementAttribute("WebLicensingAlarm", typeof(WebLicensingAlarm))]
+        [System.Xml.Serialization.XmlElementAttribute("WebLicensingAlarmList", typeof(WebLicensingAlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("WebLicensingList", typeof(WebLicensingList))]
+        [System.Xml.Serialization.XmlElementAttribute("WebServiceAlarm", typeof(WebServiceAlarm))]
+        [System.Xml.Serialization.XmlElementAttribute("WebServiceAlarmList", typeof(WebServiceAlarmList))]
+        [System.Xml.Serialization.XmlElementAttribute("WebServices", typeof(WebServices))]
+        [System.Xml.Serialization.XmlElementAttribute("WebServicesList", typeof(WebServicesList))]
+        [System.Xml.Serialization.XmlElementAttribute("error", typeof(Error))]
+        public SSIObject Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+    }
