@@ -1,5 +1,3 @@
-namespace ServiceMonitorTester
-{ 
 	using System.Xml.Serialization;
 
     [System.Serializable]
@@ -995,4 +993,3 @@ namespace ServiceMonitorTester
 		}
 	}
 
-}
