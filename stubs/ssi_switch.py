@@ -6,7 +6,8 @@ Serves GET /ws/ssi/<url or component ID> over HTTPS on 127.0.0.1 only, with Basi
 that it reads again on every request, so an edit of the file is a change of the switch's state.
 Each <answer url="..."> of the file holds what that URL answers; a component ID ("sw", "sw/...")
 answers with the component that carries that CID anywhere in the state. The certificate is a
-throwaway self-signed one, made at start with the openssl command. Standard library only.
+self-signed one for 127.0.0.1, made with the openssl command at the first start into a PEM file
+(ssi_switch.pem beside this script) that holds it and its key. Standard library only.
 """
 import argparse
 import base64
@@ -92,16 +93,20 @@ def main():
     parser.add_argument('--user', default='Administrator')
     parser.add_argument('--password', required=True)
     parser.add_argument('--state', default=os.path.join(os.path.dirname(os.path.abspath(__file__)), 'switch.xml'))
+    parser.add_argument('--cert', default=os.path.join(os.path.dirname(os.path.abspath(__file__)), 'ssi_switch.pem'))
     args = parser.parse_args()
 
     server = http.server.ThreadingHTTPServer(('127.0.0.1', args.port), Handler)
     server.user, server.password, server.state_file = args.user, args.password, args.state
-    with tempfile.TemporaryDirectory() as folder:
-        cert, key = os.path.join(folder, 'cert.pem'), os.path.join(folder, 'key.pem')
-        subprocess.run(['openssl', 'req', '-x509', '-newkey', 'rsa:2048', '-nodes', '-days', '1', '-subj', '/CN=127.0.0.1',
-                        '-keyout', key, '-out', cert], check=True, capture_output=True)
-        context = ssl.SSLContext(ssl.PROTOCOL_TLS_SERVER)
-        context.load_cert_chain(cert, key)
+    if not os.path.exists(args.cert):
+        with tempfile.TemporaryDirectory() as folder:
+            cert, key = os.path.join(folder, 'cert.pem'), os.path.join(folder, 'key.pem')
+            subprocess.run(['openssl', 'req', '-x509', '-newkey', 'rsa:2048', '-nodes', '-days', '365', '-subj', '/CN=127.0.0.1',
+                            '-keyout', key, '-out', cert], check=True, capture_output=True)
+            with open(cert) as cert_file, open(key) as key_file, open(args.cert, 'w') as pem:
+                pem.write(cert_file.read() + key_file.read())
+    context = ssl.SSLContext(ssl.PROTOCOL_TLS_SERVER)
+    context.load_cert_chain(args.cert)
     server.socket = context.wrap_socket(server.socket, server_side=True)
     print('serving https://127.0.0.1:%d/ws/ssi/ from %s' % (args.port, args.state), flush=True)
     server.serve_forever()

@@ -441,6 +441,7 @@ namespace ResourceMonitor
 						{
 							MessageBox.Show(Application.OpenForms[0], "Error response: " + (int)httpWebResponse.StatusCode + " " + httpWebResponse.StatusDescription, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 						}
+						httpWebResponse.Close();
 					}
 					else if (we.Response == null)
 					{
@@ -461,7 +462,7 @@ namespace ResourceMonitor
 
 		public bool ValidateServerCertificate(object sender, System.Security.Cryptography.X509Certificates.X509Certificate certificate, System.Security.Cryptography.X509Certificates.X509Chain chain, System.Net.Security.SslPolicyErrors sslPolicyErrors)
 		{
-			return true;
+			return sslPolicyErrors == System.Net.Security.SslPolicyErrors.None;
 		}
 
 		public static HttpWebRequest CreateWebRequest(Uri address, string method, string authorization)

@@ -8,16 +8,25 @@ namespace ResourceMonitor.Tests
 {
 	/// <summary>
 	/// Starts the stand-in switch (stubs/ssi_switch.py) on a free port of 127.0.0.1 with its own copy
-	/// of the state under the test's temp folder, and stops it.
+	/// of the state under the test's temp folder, and stops it. A trusted one presents a certificate that
+	/// cert-sync put in a trust store of the tests' own (Mono reads the user's under XDG_CONFIG_HOME),
+	/// an untrusted one a new certificate of its own.
 	/// </summary>
 	public sealed class StandInSwitch : IDisposable
 	{
 		public const string Password = "secret";
 
+		private static readonly string trustedCertificate = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "trust", "ssi_switch.pem");
+		private static bool synced;
 		private readonly string folder = Path.Combine(Path.GetTempPath(), "ssi-" + Guid.NewGuid().ToString("N"));
 		private readonly Process process;
 
-		public StandInSwitch()
+		static StandInSwitch()
+		{
+			Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.GetDirectoryName(trustedCertificate));
+		}
+
+		public StandInSwitch(bool trusted = true)
 		{
 			var stubs = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "stubs");
 			Directory.CreateDirectory(folder);
@@ -29,10 +38,17 @@ namespace ResourceMonitor.Tests
 			Port = ((IPEndPoint)listener.LocalEndpoint).Port;
 			listener.Stop();
 
-			var arguments = string.Format("\"{0}\" --port {1} --password {2} --state \"{3}\"", Path.Combine(stubs, "ssi_switch.py"), Port, Password, StateFile);
+			var certificate = trusted ? trustedCertificate : Path.Combine(folder, "ssi_switch.pem");
+			Directory.CreateDirectory(Path.GetDirectoryName(certificate));
+			var arguments = string.Format("\"{0}\" --port {1} --password {2} --state \"{3}\" --cert \"{4}\"", Path.Combine(stubs, "ssi_switch.py"), Port, Password, StateFile, certificate);
 			process = Process.Start(new ProcessStartInfo("python3", arguments) { UseShellExecute = false, RedirectStandardOutput = true });
 			if (process.StandardOutput.ReadLine() == null)
 				throw new InvalidOperationException("the stand-in switch did not start");
+			if (trusted && !synced)
+			{
+				Process.Start(new ProcessStartInfo("cert-sync", "--quiet --user \"" + certificate + "\"") { UseShellExecute = false }).WaitForExit();
+				synced = true;
+			}
 		}
 
 		public int Port { get; private set; }

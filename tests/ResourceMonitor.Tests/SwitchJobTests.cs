@@ -83,6 +83,32 @@ namespace ResourceMonitor.Tests
 		}
 
 		[Fact]
+		public void LoadRefusesASwitchWhoseCertificateIsNotTrusted()
+		{
+			using (var untrusted = new StandInSwitch(false))
+			{
+				Find<NumericUpDown>("nudPort").Value = untrusted.Port;
+				string caption = null;
+				var timer = new Timer { Interval = 100 };
+				timer.Tick += (sender, e) =>
+				{
+					var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != form);
+					if (box == null)
+						return;
+					timer.Stop();
+					caption = box.Text;
+					box.Close();
+				};
+				timer.Start();
+				Load("alarms");
+				timer.Dispose();
+
+				Assert.Equal("Error", caption);
+				Assert.Empty(tree.Nodes);
+			}
+		}
+
+		[Fact]
 		public void ALowerDepthGivesAShallowerTree()
 		{
 			Find<NumericUpDown>("nudDepth").Value = 1;
