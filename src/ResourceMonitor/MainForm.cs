@@ -198,10 +198,9 @@ namespace ResourceMonitor
 				cid = cbURL.Text;
 			}
 
-			SSIObject obj2 = RetrieveData(cid, chkIfModified.Checked, chkGetDeltas.Checked, (int)nudDepth.Value);
-			if (obj2 != null)
+			SSIObject ssiObj = RetrieveData(cid, chkIfModified.Checked, chkGetDeltas.Checked, (int)nudDepth.Value);
+			if (ssiObj != null)
 			{
-				SSIObject ssiObj = obj2 as SSIObject;
 				TreeNode tn2 = null;
 
 				if (componentIdSelected)
@@ -371,7 +370,7 @@ namespace ResourceMonitor
 								{
 									case XmlNodeType.Element:
 										{
-											String elementName = reader.Name.ToString();
+											String elementName = reader.Name;
 											if (elementName == "response")
 											{
 												Response resp = (Response)dsSerializer.Deserialize(reader);
@@ -385,7 +384,7 @@ namespace ResourceMonitor
 													}
 													else if (resp.data.Item != null)
 													{
-														return (SSIObject)resp.data.Item;
+														return resp.data.Item;
 													}
 													else
 													{
@@ -456,13 +455,13 @@ namespace ResourceMonitor
 				Trace.TraceError(e.Message);
 			}
 
-			ServicePointManager.ServerCertificateValidationCallback = (RemoteCertificateValidationCallback)Delegate.Remove(ServicePointManager.ServerCertificateValidationCallback, new RemoteCertificateValidationCallback(ValidateServerCertificate));
+			ServicePointManager.ServerCertificateValidationCallback -= ValidateServerCertificate;
 			return null;
 		}
 
-		public bool ValidateServerCertificate(object sender, System.Security.Cryptography.X509Certificates.X509Certificate certificate, System.Security.Cryptography.X509Certificates.X509Chain chain, System.Net.Security.SslPolicyErrors sslPolicyErrors)
+		public bool ValidateServerCertificate(object sender, System.Security.Cryptography.X509Certificates.X509Certificate certificate, System.Security.Cryptography.X509Certificates.X509Chain chain, SslPolicyErrors sslPolicyErrors)
 		{
-			return sslPolicyErrors == System.Net.Security.SslPolicyErrors.None;
+			return sslPolicyErrors == SslPolicyErrors.None;
 		}
 
 		public static HttpWebRequest CreateWebRequest(Uri address, string method, string authorization)
