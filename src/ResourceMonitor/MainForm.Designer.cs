@@ -105,7 +105,7 @@ namespace ResourceMonitor
 			this.tbComponentId.Size = new System.Drawing.Size(218, 20);
 			this.tbComponentId.TabIndex = 7;
 			this.tbComponentId.Text = "sw";
-			this.tbComponentId.TextChanged += new System.EventHandler(this.tbCustomURL_TextChanged);
+			this.tbComponentId.TextChanged += new System.EventHandler(this.tbComponentId_TextChanged);
 			// 
 			// tabControl1
 			// 

@@ -1045,7 +1045,7 @@ namespace ResourceMonitor
 			return modified;
 		}
 
-		private void tbCustomURL_TextChanged(object sender, EventArgs e)
+		private void tbComponentId_TextChanged(object sender, EventArgs e)
 		{
 			if (treeView1.SelectedNode != null)
 				treeView1.SelectedNode = null;
@@ -1060,7 +1060,7 @@ namespace ResourceMonitor
 		{
 			if (treeView1.SelectedNode != null && treeView1.SelectedNode.Tag is SSIObject)
 			{
-				tbComponentId.TextChanged -= tbCustomURL_TextChanged;
+				tbComponentId.TextChanged -= tbComponentId_TextChanged;
 				if (((SSIObject)treeView1.SelectedNode.Tag).CID != null)
 				{
 					tbComponentId.Text = ((SSIObject)treeView1.SelectedNode.Tag).CID;
@@ -1075,7 +1075,7 @@ namespace ResourceMonitor
 						tbComponentId.Text = cid;
 					}
 				}
-				tbComponentId.TextChanged += tbCustomURL_TextChanged;
+				tbComponentId.TextChanged += tbComponentId_TextChanged;
 			}
 		}
 
